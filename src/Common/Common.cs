@@ -1,0 +1,8 @@
+namespace VLC_WINRT_APP.Common
+{
+    using Windows.UI.Xaml;
+
+    public class OpenMenuFlyoutAction : DependencyObject
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace VLC_WINRT_APP.Controls.Dlna
+{
+    using Windows.UI.Xaml.Controls;
+
+    public class WaitingForNetworkAnswer : UserControl
+    {
+    }
+}

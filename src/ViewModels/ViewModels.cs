@@ -1,0 +1,6 @@
+namespace VLC_WINRT_APP.ViewModels
+{
+    public class Locator
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace VLC_WINRT_APP.Views.MusicPages.ArtistPages
+{
+    using Windows.UI.Xaml.Controls;
+
+    public class ArtistShowsPage : Page
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace VLC_WINRT_APP.Views.VideoPages
+{
+    using Windows.UI.Xaml.Controls;
+
+    public class VideoPlayerPage : Page
+    {
+    }
+}
