@@ -49,16 +49,11 @@ namespace WinRT.Triggers
 
         public bool Remove(T item)
         {
-            item.AssociatedObject = null;
             return _items.Remove(item);
         }
 
         public void Clear()
         {
-            foreach (T item in _items)
-            {
-                item.AssociatedObject = null;
-            }
             _items.Clear();
         }
 
