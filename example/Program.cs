@@ -51,7 +51,7 @@ namespace Example
             {
                 if (child.Name.LocalName.Contains("."))
                 {
-                    Fill(FindMember(type, child.Name), instance, child.Elements(), indent, depth);
+                    Fill(FindMember(type, child.Name), instance, child.Elements(), depth);
                 }
                 else
                 {
@@ -64,12 +64,12 @@ namespace Example
                 {
                     throw new MarkupException(type.FullName + " has no content property");
                 }
-                Fill(type.ContentProperty, instance, contentItems, indent, depth);
+                Fill(type.ContentProperty, instance, contentItems, depth);
             }
             return instance;
         }
 
-        private static void Fill(IXamlMember member, object instance, IEnumerable<XElement> items, string indent, int depth)
+        private static void Fill(IXamlMember member, object instance, IEnumerable<XElement> items, int depth)
         {
             object collection = member.GetValue(instance);
             foreach (XElement item in items)
@@ -81,7 +81,7 @@ namespace Example
             {
                 count++;
             }
-            Console.WriteLine(indent + "  " + member.Name + ": " + count + " items");
+            Console.WriteLine(new string(' ', depth * 4) + "  " + member.Name + ": " + count + " items");
         }
 
         private static IXamlType FindType(string xmlNamespace, string name, string shownName)
