@@ -4,6 +4,7 @@ namespace Example
     using System.Collections;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.Linq;
     using System.Xml.Linq;
     using Windows.UI.Xaml.Markup;
 
@@ -76,12 +77,7 @@ namespace Example
             {
                 member.Type.AddToVector(collection, Build(item, depth + 1));
             }
-            int count = 0;
-            foreach (object unused in (IEnumerable)collection)
-            {
-                count++;
-            }
-            Console.WriteLine(new string(' ', depth * 4) + "  " + member.Name + ": " + count + " items");
+            Console.WriteLine(new string(' ', depth * 4) + "  " + member.Name + ": " + ((IEnumerable)collection).Cast<object>().Count() + " items");
         }
 
         private static IXamlType FindType(string xmlNamespace, string name, string shownName)
