@@ -2491,7 +2491,7 @@ namespace VLC_WINRT_APP.VLC_WINRT_APP_Windows_XamlTypeInfo
         }
         private void set_0_Color_A(object instance, object Value)
         {
-            global::Windows.UI.Color that = (global::Windows.UI.Color)instance;
+            ref global::Windows.UI.Color that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance);
             that.A = (global::System.Byte)Value;
         }
         private object get_1_Color_B(object instance)
@@ -2501,7 +2501,7 @@ namespace VLC_WINRT_APP.VLC_WINRT_APP_Windows_XamlTypeInfo
         }
         private void set_1_Color_B(object instance, object Value)
         {
-            global::Windows.UI.Color that = (global::Windows.UI.Color)instance;
+            ref global::Windows.UI.Color that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance);
             that.B = (global::System.Byte)Value;
         }
         private object get_2_Color_G(object instance)
@@ -2511,7 +2511,7 @@ namespace VLC_WINRT_APP.VLC_WINRT_APP_Windows_XamlTypeInfo
         }
         private void set_2_Color_G(object instance, object Value)
         {
-            global::Windows.UI.Color that = (global::Windows.UI.Color)instance;
+            ref global::Windows.UI.Color that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance);
             that.G = (global::System.Byte)Value;
         }
         private object get_3_Color_R(object instance)
@@ -2521,7 +2521,7 @@ namespace VLC_WINRT_APP.VLC_WINRT_APP_Windows_XamlTypeInfo
         }
         private void set_3_Color_R(object instance, object Value)
         {
-            global::Windows.UI.Color that = (global::Windows.UI.Color)instance;
+            ref global::Windows.UI.Color that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance);
             that.R = (global::System.Byte)Value;
         }
         private object get_4_Interactions_Triggers(object instance)

@@ -51,6 +51,11 @@ namespace VLC_WINRT_APP.Tests
             Assert.True(customSource.IsAttachable);
             Assert.Equal("Windows.UI.Xaml.DependencyObject", customSource.TargetType.FullName);
             Assert.Equal("ms-appx:///cover.jpg", ImageExtensions.GetCustomSource(header));
+
+            object color = new Windows.UI.Color();
+            IXamlMember alpha = provider.GetXamlType("Windows.UI.Color").GetMember("A");
+            alpha.SetValue(color, (byte)128);
+            Assert.Equal((byte)128, alpha.GetValue(color));
         }
 
         [Fact]
